@@ -1,0 +1,16 @@
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
+
+
+namespace Empress
+{
+    [XamlFilePath("HelpPage.xaml")]
+    public partial class HelpPage : ContentPage
+    {
+        public HelpPage()
+        {
+            // Builds the help labels from HelpPage.xaml; without it the page is blank.
+            InitializeComponent();
+        }
+    }
+}

@@ -4,7 +4,6 @@ using Microsoft.Maui.Controls.Xaml;
 
 namespace Empress
 {
-    [XamlFilePath("HelpPage.xaml")]
     public partial class HelpPage : ContentPage
     {
         public HelpPage()

@@ -1,10 +1,7 @@
-using Microsoft.Maui;
 using Microsoft.Maui.Controls;
-using Microsoft.Maui.Controls.Xaml;
-using Microsoft.Maui.Graphics;
 
 namespace Empress {
-    public partial class AppShell : global::Microsoft.Maui.Controls.Shell {
+    public partial class AppShell : Shell {
 
         /// <summary>
         /// Loads the XAML tab bar; without this call the shell has no tabs.
